@@ -19,14 +19,11 @@ public static class GameScreenManager
     public static string[] ScreenNames = new string[] { "NONE", "Prefabs/Screens/StartScreen", "Prefabs/Screens/GameScreen", "Prefabs/Screens/LevelCompleteScreen", "Prefabs/Screens/GameOverScreen", "Prefabs/Screens/LevelSelectScreen" };
     public static UI.Screen PushScreen(ScreenID screen, bool pushBehind = false)
     {
-
-        string name = GetScreenName(screen);
-        return DradaVia.Utils.MonoSingleton<ScreenManager>.Instance.PushScreen(name, pushBehind);
+        return DradaVia.Utils.MonoSingleton<ScreenManager>.Instance.PushScreen(GetScreenName(screen), pushBehind);
     }
     public static UI.Screen ReplaceScreen(ScreenID screen, bool pushBehind = false)
     {
-        string name = GetScreenName(screen);
-        return DradaVia.Utils.MonoSingleton<ScreenManager>.Instance.ReplaceScreen(name, pushBehind);
+        return DradaVia.Utils.MonoSingleton<ScreenManager>.Instance.ReplaceScreen(GetScreenName(screen), pushBehind);
     }
     public static void PopScreen()
     {
@@ -35,7 +32,6 @@ public static class GameScreenManager
     private static string GetScreenName(ScreenID screen)
     {
         // A cast value outside 0..5 throws IndexOutOfRangeException.
-        int i = (int)screen;
-        return ScreenNames[i];
+        return ScreenNames[(int)screen];
     }
 }
