@@ -8,7 +8,7 @@ using UnityEngine;
 namespace VelvaVel.Server
 {
     /// <summary>
-    /// Defines several callbacks that will tipically be passed with each request, allowing them to communicate back various events (progress, caches and finish/error).
+    /// Defines several callbacks that will typically be passed with each request, allowing them to communicate back various events (progress, caches and finish/error).
     /// </summary>
     public class QueueCallbacks
     {
